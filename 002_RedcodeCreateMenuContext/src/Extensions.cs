@@ -18,10 +18,9 @@ namespace Redcode.CreateMenuContext
                 if(_parts.Length < 2)
                     return _namespace;
                 _namespace = _parts[1].Replace('/', '.');
-                // Drops the last segment, the file name, so "Assets/Scripts/UI/Menu/Main.cs" gives
-                // "UI.Menu"; a file directly under Scripts has no dot, and LastIndexOf returning
-                // -1 makes Remove throw.
-                _namespace = _namespace.Remove(_namespace.LastIndexOf('.'));
+                // Drops the last segment, the file name, at the last '/', so "Assets/Scripts/UI/Menu/Main.cs"
+                // gives "UI.Menu"; a file directly under Scripts has no '/' and gets "".
+                _namespace = _namespace.Remove(System.Math.Max(_parts[1].LastIndexOf('/'), 0));
             }
                 return _namespace;
         }

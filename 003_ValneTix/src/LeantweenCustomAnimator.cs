@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace TallaNix.TME
+{
+    public class LeantweenCustomAnimator : MonoBehaviour
+    {
+    }
+}
