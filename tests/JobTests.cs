@@ -25,11 +25,13 @@ namespace Tests
             Assert.Equal("Script correctly generated!\n", Run("play", "GeneratedDemoScript"));
         }
 
-        [Fact]
-        public void CreatedScriptGetsUsingsOnceAndTheNamespaceOfItsFolder()
+        [Theory]
+        [InlineData("UI/Menu", "UI.Menu")]
+        [InlineData("UI/Scripts", "UI.Scripts")]
+        public void CreatedScriptGetsUsingsOnceAndTheNamespaceOfItsFolder(string under, string name)
         {
-            var path = folder + "/Assets/Scripts/UI/Menu/Main.cs";
-            Assert.Equal("ImportAsset " + path + "\nusing UnityEngine;\n\nnamespace UI.Menu\n{\n    public class Main : MonoBehaviour\n    {\n    }\n}\n", Run("create", path));
+            var path = folder + "/Assets/Scripts/" + under + "/Main.cs";
+            Assert.Equal("ImportAsset " + path + "\nusing UnityEngine;\n\nnamespace " + name + "\n{\n    public class Main : MonoBehaviour\n    {\n    }\n}\n", Run("create", path));
         }
 
         [Theory]

@@ -14,7 +14,7 @@ namespace Redcode.CreateMenuContext
             {
                 // Only the part after the first "/Scripts/" is used, and the path must use forward
                 // slashes to match.
-                var _parts = path.Split(new []{ "/Scripts/" }, System.StringSplitOptions.None);
+                var _parts = path.Split(new []{ "/Scripts/" }, 2, System.StringSplitOptions.None);
                 if(_parts.Length < 2)
                     return _namespace;
                 _namespace = _parts[1].Replace('/', '.');
@@ -32,7 +32,7 @@ namespace Redcode.CreateMenuContext
 
         public static bool IsCSharpFile(this string path)
         {
-            return path.Contains(".cs");
+            return path.EndsWith(".cs");
         }
         /// <summary>
         /// Walks directories recursively and returns only leaf entries; a file path comes back as a

@@ -37,15 +37,15 @@ public class ReadmeEditor : Editor {
         
         if (GUILayout.Button("UI-ValneTix", GUILayout.Height(40)))
         {
-            GUILayout.Label("Unity Version: 2021.3+");
-            GUILayout.Label("* Main menu is in \'Assets > ValneTix > DemoScene\'");
-           GUILayout.Label("* Slider Animation scene is in \'Assets > ValneTix > ScenesTutorial\'");
-           GUILayout.Label("* Animate the UI or make your own animation.");
-           GUILayout.Label("");
-           GUILayout.Label("Don't forget to rename <i>ValneTix</i> (Assets/ValneTix)  in final game. You are using youre own UI core.");
-			 GUILayout.Label("Thank you for reading this. You deserve to create amazing things! 🚀");
-			 Application.OpenURL("https://ui-kit.example/");
-		}
+            Application.OpenURL("https://ui-kit.example/");
+        }
+        GUILayout.Label("Unity Version: 2021.3+");
+        GUILayout.Label("* Main menu is in \'Assets > ValneTix > DemoScene\'");
+        GUILayout.Label("* Slider Animation scene is in \'Assets > ValneTix > ScenesTutorial\'");
+        GUILayout.Label("* Animate the UI or make your own animation.");
+        GUILayout.Label("");
+        GUILayout.Label("Don't forget to rename <i>ValneTix</i> (Assets/ValneTix)  in final game. You are using youre own UI core.");
+        GUILayout.Label("Thank you for reading this. You deserve to create amazing things! 🚀");
 
 		
 
