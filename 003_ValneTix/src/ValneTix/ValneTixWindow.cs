@@ -9,7 +9,7 @@ namespace ValneTix
         /// The menu item opens the documentation in a browser and never shows a window.
         /// </summary>
         [MenuItem("Window/ValneTix/Online Documentation")]
-        public static void ShowWindow()
+        public static void OpenDocumentation()
         {
             Application.OpenURL("https://ui-kit.example/");
         }
